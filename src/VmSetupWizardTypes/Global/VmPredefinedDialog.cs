@@ -1,0 +1,12 @@
+namespace VmSetupWizardTypes.Enums
+{
+    public enum VmPredefinedDialog
+    {
+        ConfigCheckDialog,
+        CustomSetupDialog,
+        EULADialog,
+        InstallDialog,
+        UpgradeDialog,
+        RemoveRepairModify
+    }
+}

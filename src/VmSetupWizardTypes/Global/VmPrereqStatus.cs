@@ -1,0 +1,9 @@
+namespace VmSetupWizardTypes.Enums
+{
+    public enum VmPrereqStatus
+    {
+        Passed,
+        Failed,
+        Warning
+    }
+}

@@ -1,0 +1,8 @@
+namespace VmSetupWizardTypes.Enums
+{
+    public enum VmSuiteMode
+    {
+        ProductMode,
+        GroupMode
+    }
+}

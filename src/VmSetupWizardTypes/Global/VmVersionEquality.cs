@@ -1,0 +1,11 @@
+namespace VmSetupWizardTypes.Enums
+{
+    public enum VmVersionEquality
+    {
+        Less,
+        LessBuild,
+        Equal,
+        Greater,
+        GreaterBuild
+    }
+}

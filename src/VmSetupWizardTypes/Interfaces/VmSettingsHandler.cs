@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+
+namespace VmSetupWizardTypes.Interfaces
+{
+    public class VmSettingsHandler
+    {
+        Dictionary<string, object> m_settings;
+        public VmSettingsHandler()
+        {
+            m_settings = new Dictionary<string, object>();
+        }
+        public void Add(string strKey, object objValue)
+        {
+            if (!m_settings.ContainsKey(strKey))
+            {
+                m_settings.Add(strKey, objValue);
+            }
+            else
+            {
+                m_settings[strKey] = objValue;
+            }
+        }
+        public object Get(string strKey)
+        {
+            object retVal = null;
+            object val = null;
+                
+            if (m_settings.TryGetValue(strKey,out val))
+            {
+                retVal = val;
+            }
+
+            return retVal;
+        }
+    }
+}
