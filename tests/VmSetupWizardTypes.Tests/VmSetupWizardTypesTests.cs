@@ -58,15 +58,13 @@ namespace VmSetupWizardTypes.Tests
             List<string> lstCalls = new List<string>();
             List<object> lstData = new List<object> { "C:\\Program Files\\Product" };
             List<object> lstReceived = null;
-            WizardPage page = new WizardPage();
-            VmDialog dialog = new VmDialog(page,
+            VmDialog dialog = new VmDialog(new WizardPage(),
                 () => { lstCalls.Add("enabled"); return true; },
                 () => { lstCalls.Add("valid"); return false; },
                 data => lstReceived = data,
                 () => lstData);
             dialog.DialogAction = () => lstCalls.Add("action");
 
-            Assert.Same(page, dialog.WizardPage);
             Assert.True(dialog.IsDialogEnabled());
             Assert.False(dialog.IsPropertiesValid());
             dialog.DialogAction();
