@@ -22,15 +22,11 @@ namespace VmSetupWizardTypes.Interfaces
         }
         public object Get(string strKey)
         {
-            object retVal = null;
             object val = null;
-                
-            if (m_settings.TryGetValue(strKey,out val))
-            {
-                retVal = val;
-            }
 
-            return retVal;
+            m_settings.TryGetValue(strKey, out val);
+
+            return val;
         }
     }
 }
